@@ -4,7 +4,7 @@ namespace UnityEngine
 {
     public class Object
     {
-        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null);
+        public static implicit operator bool(Object value) => !ReferenceEquals(value, null);
 
         public static bool operator ==(Object left, Object right) => ReferenceEquals(left, right);
 
