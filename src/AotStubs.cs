@@ -40,7 +40,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
 		{
 			UnityEngine.Object UnityEngine_UIElements_StyleSheet_op_ImplicitColl_0001 = null;
-			// Because both operands are UnityEngine.Object, the cast uses that type's implicit
+			// Because the operand is UnityEngine.Object, the cast uses that type's implicit
 			// bool operator. For the null local it evaluates to false. The cast is explicit so
 			// that the conversion is referenced rather than an ordinary null check.
 			_ = (bool)UnityEngine_UIElements_StyleSheet_op_ImplicitColl_0001;
