@@ -24,7 +24,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // side has been destroyed. That is why visual scripts use it as an existence test
             // rather than a plain reference check. With target null, as here, it yields false. The
             // value is never read, because only the reference to the operator matters.
-            bool exists = target;
+            _ = (bool)target;
             // Naming the closed generic type StaticFunctionInvoker<UnityEngine.Object, bool> makes
             // the ahead-of-time compiler emit code for that exact instantiation. Such a build
             // cannot create new generic code at run time, so reflection alone would not bring it
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object's == treats a destroyed object as equal to null even though the
             // managed reference is still set. With both sides null, as here, the result is true
             // and is discarded.
-            bool result = left == right;
+            _ = left == right;
             // The binary operators need this two-argument instantiation. Equality and inequality
             // share it, but each stub names it again so that either stub can be removed without
             // taking the instantiation with it.
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             // != is a separate operator method from ==, so keeping one does not keep the other.
             // Each needs its own stub. With both sides null this yields false.
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             // target is null, so this evaluates to false.
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             // Both sides are null, so this is true.
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             // Both sides are null, so this is false.
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -116,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeA_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -127,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexShakeB_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -180,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_VertexZoom_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_WarpTextExample_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextContainer_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshPro_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Asset_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -408,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -440,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -472,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -483,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -568,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left == right;
+            _ = left == right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -654,7 +654,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            bool result = left != right;
+            _ = left != right;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -668,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object target = null;
-            bool exists = target;
+            _ = (bool)target;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             invoker.Invoke(null, target);
             invoker.Invoke(null);
