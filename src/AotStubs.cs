@@ -1,5 +1,3 @@
-using Unity.VisualScripting;
-
 namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs
