@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot
@@ -28,9 +27,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Naming the closed generic type StaticFunctionInvoker<UnityEngine.Object, bool> makes
             // the ahead-of-time compiler emit code for that exact instantiation. Such a build
             // cannot create new generic code at run time, so reflection alone would not bring it
-            // into being. default(MethodInfo) is null, so this invoker is bound to no method; it
-            // exists to be compiled, not to be used.
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            // into being. The null argument binds this invoker to no method; it exists to be
+            // compiled, not to be used.
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The leading null fills the instance slot, which a static operator has no use for,
             // and the operator's argument follows it. Both Invoke calls are there to be compiled,
             // not to produce a result.
@@ -52,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The binary operators need this two-argument instantiation. Equality and inequality
             // share it, but each stub names it again so that either stub can be removed without
             // taking the instantiation with it.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The order is the leading null, then left, then right, matching the operator's
             // parameter order.
             invoker.Invoke(null, left, right);
@@ -67,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // != is a separate operator method from ==, so keeping one does not keep the other.
             // Each needs its own stub. With both sides null this yields false.
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -83,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object target = null;
             // target is null, so this evaluates to false.
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -95,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             // Both sides are null, so this is true.
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -107,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             // Both sides are null, so this is false.
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -117,7 +116,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -128,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -139,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -149,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -160,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -171,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -181,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -192,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -203,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -213,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -224,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -235,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -245,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -256,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -267,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -281,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -292,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -303,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -313,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -324,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -335,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -345,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -356,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -367,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -377,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -388,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -399,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -409,7 +408,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -420,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -431,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -441,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -452,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -463,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -473,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -484,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -495,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -505,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -516,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -527,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -537,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -548,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -559,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -569,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -580,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -591,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -601,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -612,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -623,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -633,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
@@ -644,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left == right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -655,7 +654,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
             _ = left != right;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -669,7 +668,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target;
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, target);
             invoker.Invoke(null);
         }
