@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			staticFunctionInvoker_UnityEngine_Video_VideoClip_op_Implicit.Invoke(null);
 		}
 		/// <summary>
-		/// A null VideoClip local compared with another null gives true. The result is discarded.
+		/// A null local compared with another null gives true. The result is discarded.
 		/// </summary>
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Video_VideoClip_op_Equality()
